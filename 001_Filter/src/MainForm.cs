@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Initialisation;
 
 namespace Filter
 {
@@ -233,6 +234,8 @@ namespace Filter
             int retval = 0;
             // Walks the grid rows, which exist only for channels with configuration 0.
             int index = 0;
+            // Counts the channels across all ports, as Connect and the grid number them.
+            int channel = 0;
             string error = string.Empty;
 
             //retrieves the filter time
@@ -290,9 +293,9 @@ namespace Filter
                 ulong filterChannels = 0;
                 for (int j = 0; j < (int)dip.ChannelNumber; j++)
                 {
-                    DigitalIO di = msxe.GetDigitalIoInfo(j);
-                    // Same test as when filling the grid, so the row index stays in step with the
-                    // rows that were added.
+                    DigitalIO di = msxe.GetDigitalIoInfo(channel++);
+                    // Same channel and test as when filling the grid, so the row index stays in
+                    // step with the rows that were added.
                     if (di.CurrentConfiguration == 0)
                     {
                         DataGridViewCheckBoxCell filterCell = (DataGridViewCheckBoxCell)digitalIODataGridView.Rows[index].Cells[1];

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;    // Used for connecting to Msxexxxx.
 using Filter.MSXExxxxWeb; // For connecting to the Msxexxxx using an HTTP interface.
+using Initialisation;
 
 namespace Filter
 {

@@ -8,7 +8,8 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using Initialisation.MXCommon_WebReference;
-using Initialisation.MSXExxxx_WebReference;
+using Filter.MSXExxxxWeb;
+using MSXExxxx_WebReference = Filter.MSXExxxxWeb;
 #endregion
 
 namespace Initialisation

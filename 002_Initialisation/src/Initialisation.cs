@@ -83,6 +83,8 @@ namespace Initialisation
         /// passed without checking it against inputPossible or outputPossible.
         /// </summary>
         private ulong currentConfiguration;//0b00: The DigitalIO is not used, 0b01: The DigitalIO is used as input, 0b10: The DigitalIO is used as output
+        private ulong currentState;//state of the input/output (0 or 1)
+        private ulong currentFilterConfiguration;//1: the input filter is on, 0: it is off
 
         /// <summary>
         /// constructor of the DigitalIO class
@@ -100,6 +102,17 @@ namespace Initialisation
             this.inputPossible = inputPossible;
             this.outputPossible = outputPossible;
             this.currentConfiguration = currentConfiguration;
+        }
+
+        /// <summary>
+        /// constructor of the DigitalIO class, with the state and the filter configuration
+        /// </summary>
+        /// <param name="currentState">state of the input/output (0 or 1)</param>
+        /// <param name="currentFilterConfiguration">1: the input filter is on, 0: it is off</param>
+        public DigitalIO(ulong index, ulong port, ulong relativeIndex, bool inputPossible, bool outputPossible, ulong currentConfiguration, ulong currentState, ulong currentFilterConfiguration)
+            : this(index, port, relativeIndex, inputPossible, outputPossible, currentConfiguration) {
+            this.currentState = currentState;
+            this.currentFilterConfiguration = currentFilterConfiguration;
         }
 
         /// <summary>
@@ -137,6 +150,19 @@ namespace Initialisation
         /// </summary>
         public ulong CurrentConfiguration {
             get { return currentConfiguration; }
+        }
+        /// <summary>
+        /// state of the input/output (0 or 1)
+        /// </summary>
+        public ulong CurrentState {
+            get { return currentState; }
+            set { currentState = value; }
+        }
+        /// <summary>
+        /// 1: the input filter is on, 0: it is off
+        /// </summary>
+        public ulong CurrentFilterConfiguration {
+            get { return currentFilterConfiguration; }
         }
     }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Runtime.Remoting;
 
-using Initialisation.MSXExxxxWeb;
+using Filter.MSXExxxxWeb;
 
 namespace Initialisation
 {
@@ -22,6 +22,8 @@ namespace Initialisation
 		ulong digIOPortNb;
 		List<DigitalIOPort> ports;
 		List<DigitalIO> ios;
+
+		const int NO_ERROR = 0;
 
 		public Msxexxxx( string ip ) : 
 			base( ip ) { }

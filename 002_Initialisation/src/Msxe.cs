@@ -1,4 +1,5 @@
 using System;
+using MXCommonWeb = Initialisation.MXCommon_WebReference;
 
 namespace Initialisation
 {
@@ -167,6 +168,92 @@ namespace Initialisation
             {
                 // Each failure maps to a fixed code (-3 SOAP header fault, -4 network failure, -5
                 // anything else), and MainForm picks its message from that code.
+                return -3;
+            }
+            catch(System.Net.WebException)
+            {
+                return -4;
+            }
+            catch(Exception e)
+            {
+                error = "Unhandled exception occured: " + e.Message;
+                return -5;
+            }
+
+            return 0;
+        }
+
+        /// <summary>
+        ///     Initialise and start the synchronisation timer of the MSX system.
+        /// </summary>
+        /// <param name="timeBase">Time unit: 0=us, 1=ms, 2=s</param>
+        /// <param name="reload">Reload value, in time units</param>
+        /// <param name="cycles">Number of cycles (0: until stopped)</param>
+        /// <param name="mode">Output mode</param>
+        /// <param name="error">Error string or ""</param>
+        /// <returns>Error code: 0=success, &lt;0=error</returns>
+        public int InitAndStartSynchroTimer( ulong timeBase, ulong reload, ulong cycles, ulong mode, out string error )
+        {
+            error = string.Empty;
+            if(connectionState != 1)
+            {
+                return -1;
+            }
+            try
+            {
+                int syserrno = 0;
+                int ret = commonWeb.InitAndStartSynchroTimer(timeBase, reload, cycles, mode, 0, 0, 0, 0, out syserrno);
+                if(ret != 0)
+                {
+                    error = "The system returned an error when calling the MXCommon__InitAndStartSynchroTimer function." + Environment.NewLine;
+                    error += "Please check the documentation of this function for more information." + Environment.NewLine;
+                    error += "(iReturnValue: " + ret + ", syserrno: " + syserrno + ")";
+                    return -2;
+                }
+            }
+            catch(System.Web.Services.Protocols.SoapHeaderException)
+            {
+                return -3;
+            }
+            catch(System.Net.WebException)
+            {
+                return -4;
+            }
+            catch(Exception e)
+            {
+                error = "Unhandled exception occured: " + e.Message;
+                return -5;
+            }
+
+            return 0;
+        }
+
+        /// <summary>
+        ///     Stop and release the synchronisation timer of the MSX system.
+        /// </summary>
+        /// <param name="error">Error string or ""</param>
+        /// <returns>Error code: 0=success, &lt;0=error</returns>
+        public int StopAndReleaseSynchroTimer( out string error )
+        {
+            error = string.Empty;
+            if(connectionState != 1)
+            {
+                return -1;
+            }
+            try
+            {
+                int syserrno = 0;
+                int ret = commonWeb.StopAndReleaseSynchroTimer(0, out syserrno);
+                if(ret != 0)
+                {
+                    error = "The system returned an error when calling the MXCommon__StopAndReleaseSynchroTimer function." + Environment.NewLine;
+                    error += "Please check the documentation of this function for more information." + Environment.NewLine;
+                    error += "(iReturnValue: " + ret + ", syserrno: " + syserrno + ")";
+                    return -2;
+                }
+            }
+            catch(System.Web.Services.Protocols.SoapHeaderException)
+            {
                 return -3;
             }
             catch(System.Net.WebException)

@@ -32,7 +32,7 @@ namespace SequenceSynchroTrigger
       this.descriptionGroupBox = new System.Windows.Forms.GroupBox();
       this.descriptionLabel = new System.Windows.Forms.Label();
       this.systemConnectionGroupBox = new System.Windows.Forms.GroupBox();
-      this.ipTextBox = new SequenceSynchroTrigger.IPTextBox();
+      this.ipTextBox = new Filter.IPTextBox();
       this.systemInformationTextBox = new System.Windows.Forms.TextBox();
       this.systemInformationlabel = new System.Windows.Forms.Label();
       this.initialiseConnectionButton = new System.Windows.Forms.Button();
@@ -503,7 +503,7 @@ namespace SequenceSynchroTrigger
     private System.Windows.Forms.Label systemInformationlabel;
     private System.Windows.Forms.Button initialiseConnectionButton;
     private System.Windows.Forms.Label ipLabel;
-    private SequenceSynchroTrigger.IPTextBox ipTextBox;
+    private Filter.IPTextBox ipTextBox;
     private System.Windows.Forms.GroupBox acquisitionGroupBox;
     private System.Windows.Forms.StatusStrip mainStatusStrip;
     private System.Windows.Forms.ToolStripProgressBar actionToolStripProgressBar;

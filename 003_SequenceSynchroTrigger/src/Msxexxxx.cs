@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Web.Services.Protocols;
 using System.Net;
-using SequenceSynchroTrigger.MSXExxxxWeb;
+using Filter.MSXExxxxWeb;
+using Initialisation;
 
 namespace SequenceSynchroTrigger
 {

@@ -7,12 +7,6 @@ namespace Filter.MSXExxxxWeb {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MSXExxxx", Namespace="http://tempuri.org/MSXExxxx.xsd")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerCalibrationInfo))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerTypeInfo))]
     public partial class MSXExxxx : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -6,12 +6,6 @@ namespace Filter.MSXExxxxWeb {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MSXExxxx", Namespace="http://tempuri.org/MSXExxxx.xsd")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerTypeInfo))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TransducerCalibrationInfo))]
     public partial class MSXExxxx : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://tempuri.org/MSXExxxx.xsd", ResponseNamespace="http://tempuri.org/MSXExxxx.xsd")]

@@ -1,4 +1,4 @@
-namespace Initialisation.MSXExxxxWeb
+namespace Filter.MSXExxxxWeb
 {
 	using System;
 	using System.Web.Services;
