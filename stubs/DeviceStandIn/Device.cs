@@ -38,7 +38,7 @@ namespace DeviceStandIn
         ulong filterTime;
         List<ulong> sequence;
         uint sequenceCounter;
-        Thread timer;
+        volatile Thread timer;
         volatile bool timerRunning;
 
         HttpListener http;
@@ -181,7 +181,6 @@ namespace DeviceStandIn
                             c.Int(Refused);
                             break;
                         }
-                        timerRunning = false;
                         double unitMs = timeBase == 0 ? 0.001 : timeBase == 1 ? 1 : 1000;
                         double periodMs = Math.Max(1.0, reload * unitMs);
                         timerRunning = true;
@@ -329,12 +328,12 @@ namespace DeviceStandIn
         void RunTimer(double periodMs, ulong cycles)
         {
             Stopwatch clock = Stopwatch.StartNew();
-            for (ulong tick = 1; timerRunning && (cycles == 0 || tick <= cycles); tick++)
+            for (ulong tick = 1; timerRunning && timer == Thread.CurrentThread && (cycles == 0 || tick <= cycles); tick++)
             {
                 double wait = tick * periodMs - clock.Elapsed.TotalMilliseconds;
                 if (wait > 0)
                     Thread.Sleep(TimeSpan.FromMilliseconds(wait));
-                if (!timerRunning)
+                if (!timerRunning || timer != Thread.CurrentThread)
                     break;
                 SendRecord();
             }
