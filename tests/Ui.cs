@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -61,7 +62,7 @@ namespace Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                foreach (Form open in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (open.GetType().Name == "MessageBoxForm" && open.Visible)
                     {
@@ -81,12 +82,6 @@ namespace Tests
                 timer.Stop();
             }
             return texts;
-        }
-
-        static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-                yield return form;
         }
 
         public static void Click(Form form, string button)

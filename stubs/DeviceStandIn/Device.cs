@@ -121,7 +121,7 @@ namespace DeviceStandIn
                 {
                     status = 500;
                     reply = "<soap:Fault><faultcode>soap:Client</faultcode><faultstring>" +
-                            SecurityElementEscape(e.Message) + "</faultstring></soap:Fault>";
+                            System.Security.SecurityElement.Escape(e.Message) + "</faultstring></soap:Fault>";
                 }
                 byte[] body = Encoding.UTF8.GetBytes(
                     "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNs + "\"><soap:Body>" +
@@ -132,11 +132,6 @@ namespace DeviceStandIn
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
             }
-        }
-
-        static string SecurityElementEscape(string text)
-        {
-            return System.Security.SecurityElement.Escape(text);
         }
 
         /// One call: the body's first element names the operation, its namespace the service.
