@@ -84,6 +84,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TheOtherScreenRefusesAnAddressPartThatIsNoNumber()
+        {
+            using (Initialisation.FInitialisation form = Ui.Show(new Initialisation.FInitialisation()))
+            {
+                string[] parts = { "127", "0", "0.", "1" };
+                for (int i = 0; i < 4; i++)
+                    Ui.Get<TextBox>(form, "TB_IPAddress_" + i).Text = parts[i];
+
+                Assert.Equal(new[] { "The IP address you enter is not valid, please try again." },
+                             Ui.Messages(() => Ui.Click(form, "B_Connect")));
+            }
+        }
+
+        [Fact]
         public void TheAddressIsSavedAtCloseAndRestoredAtStart()
         {
             Initialisation.MainForm form = Ui.Show(new Initialisation.MainForm());

@@ -91,7 +91,7 @@ namespace Filter
             //retrieves the IP address to use and create a new MSX-E object
             int retval = 0;
             string error = string.Empty;
-            Msxexxxx msxe = new Msxexxxx(ipTextBox.Text);
+            Msxexxxx msxe = new Msxexxxx((string)e.Argument);
 
             //initialises the connection with the specified MSX-E system.
             retval = msxe.Connect(out error);
@@ -105,8 +105,8 @@ namespace Filter
         /// </summary>
         private void connectionBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            //test the error
-            ConnectionWorkerResult result = (ConnectionWorkerResult)e.Result;
+            //test the error; an exception thrown by the worker is shown as any other error (-5)
+            ConnectionWorkerResult result = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult)e.Result;
             // Zero means success. The negative codes map to fixed messages; only -2 and unknown
             // codes append the text returned by Connect.
             if (result.retval != 0)

@@ -69,6 +69,7 @@ namespace Filter
                     
             // Check if function was called correctly (defensive programming)
             if ( retChnlNb == 0 ) {
+                connectionState = 0;
                 return -3;
             }     
 
@@ -81,6 +82,7 @@ namespace Filter
             
             // Check if function was called correctly (defensive programming)
             if ( retPortNb == 0 ) {
+                connectionState = 0;
                 return -3;
             }    
 
@@ -169,6 +171,11 @@ namespace Filter
             int index = 0;
             error = "";
             
+            // The device must be connected - return an error if it isn't
+            if ( connectionState != 1 ) {
+                return -1;
+            }
+
             // Retrieve the state of all system digital IO's
             for ( ulong t = 0; t < digIOPortNb; ++t ) {
                 ulong port_state = 0;

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Initialisation.MXCommon_WebReference;
 using Filter.MSXExxxxWeb;
@@ -1852,8 +1853,9 @@ namespace Initialisation
             ASCIIEncoding g_ASCIIEncoder = new ASCIIEncoding();
             Byte[] returnedFirmwareVersion = new Byte[255];
 
-            // An empty part is rejected first because Convert.ToUInt64 throws on an empty string.
-            if ((TB_IPAddress_0.Text.ToString() == "") || (TB_IPAddress_1.Text.ToString() == "") || (TB_IPAddress_2.Text.ToString() == "") || (TB_IPAddress_3.Text.ToString() == ""))
+            // A part that is empty or holds anything but digits (the key filter lets punctuation
+            // through) is rejected first because Convert.ToUInt64 throws on it.
+            if (!Regex.IsMatch(TB_IPAddress_0.Text, "^[0-9]+$") || !Regex.IsMatch(TB_IPAddress_1.Text, "^[0-9]+$") || !Regex.IsMatch(TB_IPAddress_2.Text, "^[0-9]+$") || !Regex.IsMatch(TB_IPAddress_3.Text, "^[0-9]+$"))
             {
                 MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

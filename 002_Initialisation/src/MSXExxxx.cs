@@ -329,10 +329,12 @@ namespace Initialisation
 				return rc;
 			}
 			digIOChannelNb = value;
-			// A device reporting zero channels or zero ports fails with -3, but connectionState is
-			// left unchanged and the port and IO lists stay as they were.
-			if ( value == 0 )
+			// A device reporting zero channels or zero ports fails with -3 and clears
+			// connectionState, as any other failure does.
+			if ( value == 0 ) {
+				connectionState = 0;
 				return -3;
+			}
 
 
 			rc = DigitalIOGetNumberOfPorts( out value, out error );
@@ -342,8 +344,10 @@ namespace Initialisation
 				return rc;
 			}
 			digIOPortNb = value;
-			if ( value == 0 )
+			if ( value == 0 ) {
+				connectionState = 0;
 				return -3;
+			}
 
 
 			// The lists are rebuilt on every Connect, so GetDigitalIoInfo and GetDigitalIoPortInfo

@@ -59,9 +59,9 @@ namespace Initialisation
         // The method is called once the background worker has finished its execution
         private void connectionBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so an exception thrown in DoWork surfaces
-            // here when Result is accessed.
-            ConnectionWorkerResult output = (ConnectionWorkerResult)e.Result;
+            // An exception thrown in DoWork is shown as any other error (-5), so the button is
+            // enabled again.
+            ConnectionWorkerResult output = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult)e.Result;
             if(output.retval != 0)
             {
                 #region ERROR HANDLING

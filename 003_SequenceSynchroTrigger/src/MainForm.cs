@@ -70,7 +70,7 @@ namespace SequenceSynchroTrigger
       int retval = 0;
       string error = string.Empty;
       // Initialise connection with the system
-      Msxexxxx msxe = new Msxexxxx(ipTextBox.Text);
+      Msxexxxx msxe = new Msxexxxx((string)e.Argument);
       retval = msxe.Connect(out error);
       // Pass result to the main thread
       e.Result = new ConnectionWorkerResult(msxe, retval, error);
@@ -79,8 +79,9 @@ namespace SequenceSynchroTrigger
     /// @brief Called when the connection test is done.
     private void connectionBackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
-      // The worker always sets a ConnectionWorkerResult, even when Connect fails.
-      ConnectionWorkerResult result = (ConnectionWorkerResult)e.Result;
+      // The worker sets a ConnectionWorkerResult even when Connect fails; an exception thrown in
+      // it is shown as any other error (-5).
+      ConnectionWorkerResult result = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult)e.Result;
       // If something wrong occured
       if (result.retval != 0)
       {

@@ -60,10 +60,10 @@ namespace SequenceSynchroTrigger
 
             acquisitionChannelNb = channelNb;
 
-            // Zero channels leaves connectionState at 1 and channelType untouched, so channelType
-            // stays null on a first connect.
+            // Zero channels is no usable system: the state is reset as for any other failure.
             if (channelNb == 0)
             {
+                this.connectionState = 0;
                 return -3;
             }
 
