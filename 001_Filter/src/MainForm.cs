@@ -108,7 +108,7 @@ namespace Filter
             //test the error; an exception thrown by the worker is shown as any other error (-5)
             ConnectionWorkerResult result = (e.Error != null) ? new ConnectionWorkerResult(null, -5, e.Error.Message) : (ConnectionWorkerResult)e.Result;
             // Zero means success. The negative codes map to fixed messages; only -2 and unknown
-            // codes append the text returned by Connect.
+            // codes append the error text.
             if (result.retval != 0)
             {
                 //display the error message
