@@ -107,10 +107,7 @@ namespace Initialisation
                     int row = digitalIODataGridView.Rows.Add();
                     digitalIODataGridView.Rows[row].Cells[0].Value = i.ToString();//Index
                     digitalIODataGridView.Rows[row].Cells[2].Value = dIo.Port.ToString();//Port
-                    DataGridViewComboBoxCell comboBox = new DataGridViewComboBoxCell();
-                    // The cell already present in column 1 is used; the combo box created on the
-                    // line above is discarded.
-                    comboBox = (DataGridViewComboBoxCell)digitalIODataGridView.Rows[row].Cells[1];// Configuration
+                    DataGridViewComboBoxCell comboBox = (DataGridViewComboBoxCell)digitalIODataGridView.Rows[row].Cells[1];// Configuration
                     if(dIo.InputPossible)
                     {
                         comboBox.Items.Add("Input");
