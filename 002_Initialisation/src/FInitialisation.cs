@@ -9,7 +9,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Initialisation.MXCommon_WebReference;
-using Filter.MSXExxxxWeb;
 using MSXExxxx_WebReference = Filter.MSXExxxxWeb;
 #endregion
 
